@@ -19,6 +19,7 @@ namespace SolneDex
         public Form1()
         {
             InitializeComponent();
+            Sidebar.Addtext(this);
         }
 
         private void InitializeComponent()
@@ -31,7 +32,7 @@ namespace SolneDex
             this.btnInfo = new System.Windows.Forms.Button();
             this.btnSettings = new System.Windows.Forms.Button();
             // Added bottom-up: the last button docked to the top sits highest.
-            foreach (Button button in new[] { btnSettings, btnInfo, btnOC, btnAdaptive, btnCustom, btnHome })
+            foreach (Button button in new[] { this.btnSettings, this.btnInfo, this.btnOC, this.btnAdaptive, this.btnCustom, this.btnHome })
             {
                 button.Dock = System.Windows.Forms.DockStyle.Top;
                 button.Height = 50;
@@ -44,7 +45,6 @@ namespace SolneDex
             this.Controls.Add(this.panelSidebar);
             this.Text = "SolneDex";
             this.Resize += new System.EventHandler(this.Form1_Resize);
-            Sidebar.Addtext(this);
         }
 
         private void Form1_Resize(object sender, EventArgs e)
