@@ -13,10 +13,8 @@ namespace SolneDex
 {
     public static void Addtext(Form1 formObject)
     {
-        // minimal is true whenever the window is not minimized, so a minimized window keeps
-        // whatever labels, padding and alignment it had.
-        bool minimal = formObject.WindowState.Equals(System.Windows.Forms.FormWindowState.Minimized) == false;
-        if (minimal)
+        // A minimized window keeps whatever labels, padding and alignment it had.
+        if (formObject.WindowState != FormWindowState.Minimized)
         {
             // Leading spaces keep each label clear of the left-aligned icon.
             formObject.btnHome.Text       = "     Home";
@@ -46,8 +44,7 @@ namespace SolneDex
 
     public static void Removetext(Form1 formObject)
     {
-        bool minimal = formObject.WindowState.Equals(System.Windows.Forms.FormWindowState.Minimized) == false;
-        if (minimal)
+        if (formObject.WindowState != FormWindowState.Minimized)
         {
             formObject.btnHome.Text       = "";
             formObject.btnCustom.Text     = "";
